@@ -480,7 +480,7 @@ internal class OptionsControl : UserControl
 		if (firstKeyComboBox.SelectedIndex != 0 && firstKeyComboBox.Text == secondKeyComboBox.Text)
 		{
 			string previous;
-			oneKeySettings.TryGetValue(StringDecoder.a("ᒬᓑᓒᓗᓎᓜᓎᒬᓘᓗᓟᓎᓛᓝᓎᓛᒽᓘᓐᓐᓕᓎᒴᓎᓢ"), out previous);
+			settings.TryGetValue(StringDecoder.a("ᒬᓑᓒᓗᓎᓜᓎᒬᓘᓗᓟᓎᓛᓝᓎᓛᒽᓘᓐᓐᓕᓎᒴᓎᓢ"), out previous);
 			string replacement = StringDecoder.a("ᓜ");
 			if (secondKeyComboBox.Text == StringDecoder.a("ᓜ"))
 			{
@@ -488,7 +488,7 @@ internal class OptionsControl : UserControl
 			}
 			else if (previous != null && previous.Length > 0)
 			{
-				replacement = previous.Remove(1);
+				replacement = previous.Substring(0, 1);
 			}
 			firstKeyComboBox.Text = replacement;
 			return;
@@ -522,7 +522,7 @@ internal class OptionsControl : UserControl
 		if (secondKeyComboBox.SelectedIndex != 0 && secondKeyComboBox.Text == firstKeyComboBox.Text)
 		{
 			string previous;
-			oneKeySettings.TryGetValue(StringDecoder.a("ᒻᓎᓙᓎᓊᓝᒵᓊᓜᓝᒬᓘᓖᓖᓒᓝᒽᓎᓡᓝᒴᓎᓢ"), out previous);
+			settings.TryGetValue(StringDecoder.a("ᒻᓎᓙᓎᓊᓝᒵᓊᓜᓝᒬᓘᓖᓖᓒᓝᒽᓎᓡᓝᒴᓎᓢ"), out previous);
 			string replacement = StringDecoder.a("ᓐ");
 			if (firstKeyComboBox.Text == StringDecoder.a("ᓐ"))
 			{
@@ -530,7 +530,7 @@ internal class OptionsControl : UserControl
 			}
 			else if (previous != null && previous.Length > 0)
 			{
-				replacement = previous.Remove(1);
+				replacement = previous.Substring(0, 1);
 			}
 			secondKeyComboBox.Text = replacement;
 			return;

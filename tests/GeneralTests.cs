@@ -127,4 +127,22 @@ public class GeneralTests
 			ModuleRegistry.a = shipped;
 		}
 	}
+
+	[Fact]
+	public void KeyClashPutsTheEarlierStoredLetterBack()
+	{
+		Window.UseNewSettingsFolder();
+		ListSerializer.SavePreferenceModule(new Dictionary<string, string> { { "ᒬᓑᓒᓗᓎᓜᓎᒬᓘᓗᓟᓎᓛᓝᓎᓛᒽᓘᓐᓐᓕᓎᒴᓎᓢ", "a" }, { "ᒻᓎᓙᓎᓊᓝᒵᓊᓜᓝᒬᓘᓖᓖᓒᓝᒽᓎᓡᓝᒴᓎᓢ", "b" } }, Window.SavedPath("settings.xml"));
+		using (Form window = Window.Open())
+		{
+			ComboBox first = Control<ComboBox>(window, "firstKeyComboBox");
+			Assert.Equal("a", first.Text);
+			first.SelectedIndex = 2;
+			Assert.Equal("a", first.Text);
+			Window.Apply(window);
+		}
+		Dictionary<string, string> saved = Window.Saved("settings.xml");
+		Assert.Equal("a", saved["ᒬᓑᓒᓗᓎᓜᓎᒬᓘᓗᓟᓎᓛᓝᓎᓛᒽᓘᓐᓐᓕᓎᒴᓎᓢ"]);
+		Assert.Equal("b", saved["ᒻᓎᓙᓎᓊᓝᒵᓊᓜᓝᒬᓘᓖᓖᓒᓝᒽᓎᓡᓝᒴᓎᓢ"]);
+	}
 }
