@@ -67,6 +67,76 @@ internal static class Window
 		Assert.False(apply.Enabled);
 	}
 
+	/// <summary>
+	/// Clicks a Phrase database button, answers the file dialog that opens with the given file as a
+	/// user types it, and closes the message that follows; returns that message's caption.
+	/// </summary>
+	public static string ClickThroughDialogs(Form window, string buttonName, string fileName)
+	{
+		Find<TabControl>(window).SelectedIndex = 4;
+		string caption = null;
+		Timer timer = new Timer();
+		timer.Interval = 100;
+		timer.Tick += delegate
+		{
+			foreach (Form dialog in new List<Form>(OpenForms()))
+			{
+				if (dialog == window)
+				{
+					continue;
+				}
+				Button confirm = FindButton(dialog, "Open") ?? FindButton(dialog, "Save");
+				if (confirm != null)
+				{
+					FindComboBox(dialog, "phrases.txt").Text = fileName;
+					confirm.PerformClick();
+				}
+				else
+				{
+					caption = dialog.Text;
+					dialog.Close();
+					timer.Stop();
+				}
+			}
+		};
+		timer.Start();
+		Field<Button>(Find<PhraseDbPanel>(window), buttonName).PerformClick();
+		timer.Dispose();
+		return caption;
+	}
+
+	private static IEnumerable<Form> OpenForms()
+	{
+		foreach (Form form in Application.OpenForms)
+		{
+			yield return form;
+		}
+	}
+
+	private static Button FindButton(Control parent, string text)
+	{
+		foreach (Control child in parent.Controls)
+		{
+			if (child is Button && child.Text == text)
+			{
+				return (Button)child;
+			}
+		}
+		return null;
+	}
+
+	private static ComboBox FindComboBox(Control parent, string text)
+	{
+		foreach (Control child in parent.Controls)
+		{
+			if (child is ComboBox && child.Text == text)
+			{
+				return (ComboBox)child;
+			}
+		}
+		return null;
+	}
+
 	public static string SavedPath(string fileName)
 	{
 		return ListSerializer.CreateModuleXmlFilepath(fileName);
