@@ -85,10 +85,10 @@ internal static class Window
 				{
 					continue;
 				}
-				Button confirm = FindButton(dialog, "Open") ?? FindButton(dialog, "Save");
+				Button confirm = FindChild<Button>(dialog, "Open") ?? FindChild<Button>(dialog, "Save");
 				if (confirm != null)
 				{
-					FindComboBox(dialog, "phrases.txt").Text = fileName;
+					FindChild<ComboBox>(dialog, "phrases.txt").Text = fileName;
 					confirm.PerformClick();
 				}
 				else
@@ -113,25 +113,13 @@ internal static class Window
 		}
 	}
 
-	private static Button FindButton(Control parent, string text)
+	private static T FindChild<T>(Control parent, string text) where T : Control
 	{
 		foreach (Control child in parent.Controls)
 		{
-			if (child is Button && child.Text == text)
+			if (child is T && child.Text == text)
 			{
-				return (Button)child;
-			}
-		}
-		return null;
-	}
-
-	private static ComboBox FindComboBox(Control parent, string text)
-	{
-		foreach (Control child in parent.Controls)
-		{
-			if (child is ComboBox && child.Text == text)
-			{
-				return (ComboBox)child;
+				return (T)child;
 			}
 		}
 		return null;
