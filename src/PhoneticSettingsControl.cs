@@ -76,6 +76,9 @@ class PhoneticSettingsControl :UserControl
 			保存ファイル名.Text = StringDecoder.a("ᒚᒛᒜᒝᒞᒟᒠᒡ");
 		}
 		smartPhoneticDictionary.TryGetValue(StringDecoder.a("ᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝ"), out str);
+		if (str == null) {
+			str = "";
+		}
 		if (str.Equals(StringDecoder.a("ᒮᒽᓎᓗ"))) {
 			日時一般.SelectedIndex = 1;
 			日時一般.Text = 日時一般.Items[1].ToString();
@@ -107,9 +110,12 @@ class PhoneticSettingsControl :UserControl
 			日時一般.Text = 日時一般.Items[0].ToString();
 		} else {
 			日時一般.SelectedIndex = 0;
-			ファイル名.Text = ファイル名.Items[0].ToString();
+			日時一般.Text = 日時一般.Items[0].ToString();
 		}
 		setting.TryGetValue(StringDecoder.a("ᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝ"), out str);
+		if (str == null) {
+			str = "";
+		}
 		if (str.Equals(StringDecoder.a("ᒮᒽᓎᓗ"))) {
 			ファイル名.SelectedIndex = 1;
 			ファイル名.Text = ファイル名.Items[1].ToString();
@@ -168,7 +174,7 @@ class PhoneticSettingsControl :UserControl
 			効果音.Checked = false;
 		}
 		smartPhoneticDictionary.TryGetValue(StringDecoder.a("ᒬᓘᓖᓙᓘᓜᓒᓗᓐᒽᓎᓡᓝᒫᓞᓏᓏᓎᓛᒼᓒᓣᓎ"), out str);
-		読み速度.Value = Convert.ToDecimal(str);
+		読み速度.Value = Math.Min(Math.Max(Convert.ToDecimal(str), 読み速度.Minimum), 読み速度.Maximum);
 		if (読み速度.Value<10) {
 			読み速度.Value = 10;
 		}
@@ -307,10 +313,6 @@ class PhoneticSettingsControl :UserControl
 		if (sender != 日時一般) {
 			return;
 		}
-		try {
-			smartPhoneticDictionary.Remove(StringDecoder.a("ᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝ"));
-		} catch {
-		}
 		string settingValue="";
 		switch (日時一般.SelectedIndex) {
 			case 0:
@@ -333,6 +335,10 @@ class PhoneticSettingsControl :UserControl
 				break;
 		}
 		try {
+			smartPhoneticDictionary.Remove(StringDecoder.a("ᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝ"));
+		} catch {
+		}
+		try {
 			smartPhoneticDictionary.Add(StringDecoder.a("ᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝ"), settingValue);
 		} catch {}
 		okButton.Enabled = true;
@@ -344,10 +350,6 @@ class PhoneticSettingsControl :UserControl
 		}
 		if (sender != ファイル名) {
 			return;
-		}
-		try {
-			setting.Remove(StringDecoder.a("ᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝ"));
-		} catch {
 		}
 		string settingValue="";
 		switch (ファイル名.SelectedIndex) {
@@ -372,6 +374,10 @@ class PhoneticSettingsControl :UserControl
 			default:
 				settingValue = StringDecoder.a("ᒼᓝᓊᓗᓊᓛᓍ");
 				break;
+		}
+		try {
+			setting.Remove(StringDecoder.a("ᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝ"));
+		} catch {
 		}
 		try {
 			setting.Add(StringDecoder.a("ᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝ"), settingValue);

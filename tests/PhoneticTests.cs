@@ -71,4 +71,39 @@ public class PhoneticTests
 			Assert.True(Control<CheckBox>(window, "効果音").Checked);
 		}
 	}
+
+	[Fact]
+	public void MissingLayoutsAndASpeedAboveTheRangeOpenOnTheDefaults()
+	{
+		Window.UseNewSettingsFolder();
+		ListSerializer.SavePreferenceModule(new Dictionary<string, string> { { "ᒬᓘᓖᓙᓘᓜᓒᓗᓐᒽᓎᓡᓝᒫᓞᓏᓏᓎᓛᒼᓒᓣᓎ", "25" } }, Window.SavedPath("smart_phonetic.xml"));
+		ListSerializer.SavePreferenceModule(new Dictionary<string, string>(), Window.SavedPath("phonetic.xml"));
+		using (Form window = Window.Open())
+		{
+			Assert.Equal(0, Control<ComboBox>(window, "日時一般").SelectedIndex);
+			Assert.Equal(0, Control<ComboBox>(window, "ファイル名").SelectedIndex);
+			Assert.Equal(20, Control<NumericUpDown>(window, "読み速度").Value);
+		}
+	}
+
+	[Fact]
+	public void ChoosingTheLoadedFourthLayoutAgainKeepsALayoutStored()
+	{
+		Window.UseNewSettingsFolder();
+		ListSerializer.SavePreferenceModule(new Dictionary<string, string> { { LayoutKey, "ᒮᒽᓎᓗᒛᒟ" }, { "ᒬᓘᓖᓙᓘᓜᓒᓗᓐᒽᓎᓡᓝᒫᓞᓏᓏᓎᓛᒼᓒᓣᓎ", "10" } }, Window.SavedPath("smart_phonetic.xml"));
+		ListSerializer.SavePreferenceModule(new Dictionary<string, string> { { LayoutKey, "ᒱᓜᓞ" } }, Window.SavedPath("phonetic.xml"));
+		using (Form window = Window.Open())
+		{
+			foreach (string name in new string[] { "日時一般", "ファイル名" })
+			{
+				ComboBox layout = Control<ComboBox>(window, name);
+				Assert.Equal(4, layout.Items.Count);
+				layout.SelectedIndex = 0;
+				layout.SelectedIndex = 3;
+			}
+			Window.Apply(window);
+		}
+		Assert.Equal("ᒼᓝᓊᓗᓊᓛᓍ", Window.Saved("smart_phonetic.xml")[LayoutKey]);
+		Assert.Equal("ᒼᓝᓊᓗᓊᓛᓍ", Window.Saved("phonetic.xml")[LayoutKey]);
+	}
 }
