@@ -317,7 +317,7 @@ class PhraseDbPanel : UserControl
         this.pDBEditorButton.Font = null;
         this.pDBEditorButton.Name = "pDBEditorButton";
         this.pDBEditorButton.UseVisualStyleBackColor = true;
-        this.pDBEditorButton.Click += new System.EventHandler(this.helpShouldClick);
+        this.pDBEditorButton.Click += new System.EventHandler(this.editCannedMessageClick);
 
         this.helpShouldSee.AccessibleDescription = null;
         this.helpShouldSee.AccessibleName = null;
@@ -326,7 +326,7 @@ class PhraseDbPanel : UserControl
         this.helpShouldSee.Font = null;
         this.helpShouldSee.Name = "helpShouldSee";
         this.helpShouldSee.UseVisualStyleBackColor = true;
-        this.helpShouldSee.Click += new System.EventHandler(this.editCannedMessageClick);
+        this.helpShouldSee.Click += new System.EventHandler(this.helpShouldClick);
 
         this.AccessibleDescription = null;
         this.AccessibleName = null;

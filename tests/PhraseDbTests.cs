@@ -64,13 +64,14 @@ public class PhraseDbTests
 				window.Shown += delegate
 				{
 					Window.Find<TabControl>(window).SelectedIndex = 4;
-					Window.Field<Button>(Window.Find<PhraseDbPanel>(window), "helpShouldSee").PerformClick();
+					Window.Field<Button>(Window.Find<PhraseDbPanel>(window), "pDBEditorButton").PerformClick();
 				};
 				Application.Run(window);
 			});
 			clicking.SetApartmentState(ApartmentState.STA);
+			clicking.IsBackground = true;
 			clicking.Start();
-			clicking.Join();
+			Assert.True(clicking.Join(10000));
 			for (int wait = 0; wait < 50 && !File.Exists(log); wait++)
 			{
 				Thread.Sleep(100);
