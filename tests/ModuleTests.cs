@@ -19,6 +19,6 @@ public class ModuleTests
 			Window.Apply(window);
 		}
 		Assert.Equal("ᓝᓛᓞᓎ", Window.Saved("org.inputmethodᒗᒰᓎᓗᓎᓛᓒᓌᒖᓜᓒᓖᓙᓕᓎᓡᒖᓌᓒᓗᒗᓙᓕᓒᓜᓝ")["ᒼᓑᓘᓞᓕᓍᒬᓘᓖᓖᓒᓝᒪᓝᒶᓊᓡᓒᓖᓞᓖᒻᓊᓍᓒᓌᓊᓕᒵᓎᓗᓐᓝᓑ"]);
-		Assert.False(Window.Saved("org.inputmethodᒗᒰᓎᓗᓎᓛᓒᓌᒖᓌᓓᒖᓌᓒᓗᒗᓙᓕᓒᓜᓝ").ContainsKey("ᒼᓑᓘᓞᓕᓍᒬᓘᓖᓖᓒᓝᒪᓝᒶᓊᓡᓒᓖᓞᓖᒻᓊᓍᓒᓌᓊᓕᒵᓎᓗᓐᓝᓑ"));
+		Assert.Equal("ᓏᓊᓕᓜᓎ", Window.Saved("org.inputmethodᒗᒰᓎᓗᓎᓛᓒᓌᒖᓌᓓᒖᓌᓒᓗᒗᓙᓕᓒᓜᓝ")["ᒼᓑᓘᓞᓕᓍᒬᓘᓖᓖᓒᓝᒪᓝᒶᓊᓡᓒᓖᓞᓖᒻᓊᓍᓒᓌᓊᓕᒵᓎᓗᓐᓝᓑ"]);
 	}
 }
