@@ -60,9 +60,9 @@ class ModuleOptionsPanel : UserControl {
 
 		_passDictionary.TryGetValue(StringDecoder.Decode("ᒶᓊᓡᓒᓖᓞᓖᒻᓊᓍᓒᓌᓊᓕᒵᓎᓗᓐᓝᓑ"), out current);
 		if (current != null) {
-			// Convert.ToDecimal throws on text that is not a number, and setting Value throws
-			// outside the 1 to 128 range set in InitializeComponent.
-			numericUpDownDefault.Value = Convert.ToDecimal(current);
+			// Convert.ToDecimal throws on text that is not a number; a number outside the 1 to 128
+			// range set in InitializeComponent is brought to the nearer end.
+			numericUpDownDefault.Value = Math.Min(Math.Max(Convert.ToDecimal(current), numericUpDownDefault.Minimum), numericUpDownDefault.Maximum);
 		}
 
 		_passDictionary.TryGetValue(StringDecoder.Decode("ᒼᓑᓘᓞᓕᓍᒬᓘᓖᓖᓒᓝᒪᓝᒶᓊᓡᓒᓖᓞᓖᒻᓊᓍᓒᓌᓊᓕᒵᓎᓗᓐᓝᓑ"), out current);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
 
@@ -20,5 +21,16 @@ public class ModuleTests
 		}
 		Assert.Equal("ᓝᓛᓞᓎ", Window.Saved("org.inputmethodᒗᒰᓎᓗᓎᓛᓒᓌᒖᓜᓒᓖᓙᓕᓎᓡᒖᓌᓒᓗᒗᓙᓕᓒᓜᓝ")["ᒼᓑᓘᓞᓕᓍᒬᓘᓖᓖᓒᓝᒪᓝᒶᓊᓡᓒᓖᓞᓖᒻᓊᓍᓒᓌᓊᓕᒵᓎᓗᓐᓝᓑ"]);
 		Assert.Equal("ᓏᓊᓕᓜᓎ", Window.Saved("org.inputmethodᒗᒰᓎᓗᓎᓛᓒᓌᒖᓌᓓᒖᓌᓒᓗᒗᓙᓕᓒᓜᓝ")["ᒼᓑᓘᓞᓕᓍᒬᓘᓖᓖᓒᓝᒪᓝᒶᓊᓡᓒᓖᓞᓖᒻᓊᓍᓒᓌᓊᓕᒵᓎᓗᓐᓝᓑ"]);
+	}
+
+	[Fact]
+	public void StoredDefaultAboveTheRangeOpensOnTheLargest()
+	{
+		Window.UseNewSettingsFolder();
+		ListSerializer.SavePreferenceModule(new Dictionary<string, string> { { "ᒶᓊᓡᓒᓖᓞᓖᒻᓊᓍᓒᓌᓊᓕᒵᓎᓗᓐᓝᓑ", "200" } }, Window.SavedPath("org.inputmethodᒗᒰᓎᓗᓎᓛᓒᓌᒖᓌᓓᒖᓌᓒᓗᒗᓙᓕᓒᓜᓝ"));
+		using (Form window = Window.Open())
+		{
+			Assert.Equal(128, Window.Field<NumericUpDown>(Window.Find<ModuleOptionsPanel>(window), "numericUpDownDefault").Value);
+		}
 	}
 }
