@@ -54,7 +54,7 @@ internal static class ListSerializer
 	/// <summary>
 	/// The list in the prefixed form that OptionsControl reads back.
 	/// </summary>
-	public static string a(List<string> list)
+	public static string Serialize(List<string> list)
 	{
 		return StringDecoder.a("ᒪᒻᒻᒪᓂᒣ") + string.Join(StringDecoder.a("ᒕᒉ"), list);
 	}

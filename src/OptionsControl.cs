@@ -463,7 +463,7 @@ internal class OptionsControl : UserControl
 		}
 		// The settings keep the keys of the unchecked methods, not the checked ones. An empty list
 		// means every method is offered.
-		string serialized = ListSerializer.a(hidden);
+		string serialized = ListSerializer.Serialize(hidden);
 		settings.Add(StringDecoder.a("ᒶᓘᓍᓞᓕᓎᓜᒼᓞᓙᓙᓛᓎᓜᓜᓎᓍᒯᓛᓘᓖᒾᒲ"), serialized);
 		applyButton.Enabled = true;
 	}

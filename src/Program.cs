@@ -99,6 +99,6 @@ internal static class Program
 		{
 			names.Add(selectedName);
 		}
-		settings[StringDecoder.a("ᒪᓌᓝᓒᓟᓊᓝᓎᓍᒪᓛᓘᓞᓗᓍᒯᓒᓕᓝᓎᓛᓜ")] = ListSerializer.a(names);
+		settings[StringDecoder.a("ᒪᓌᓝᓒᓟᓊᓝᓎᓍᒪᓛᓘᓞᓗᓍᒯᓒᓕᓝᓎᓛᓜ")] = ListSerializer.Serialize(names);
 	}
 }
