@@ -180,11 +180,9 @@ internal class OptionsControl : UserControl
 		// which is why the handlers treat SelectedIndex 0 as "no key".
 		firstKeyComboBox.Items.Add(noneText);
 		index = 0;
-		char firstLetter;
 		for (; index < 26; index++)
 		{
-			firstLetter = (char)(97 + index);
-			firstKeyComboBox.Items.Add(firstLetter);
+			firstKeyComboBox.Items.Add((char)(97 + index));
 		}
 		if (firstKey.Length > 0)
 		{
@@ -207,11 +205,9 @@ internal class OptionsControl : UserControl
 		}
 		secondKeyComboBox.Items.Add(noneText);
 		index = 0;
-		char secondLetter;
 		for (; index < 26; index++)
 		{
-			secondLetter = (char)(97 + index);
-			secondKeyComboBox.Items.Add(secondLetter);
+			secondKeyComboBox.Items.Add((char)(97 + index));
 		}
 		if (secondKey.Length > 0)
 		{
@@ -222,7 +218,7 @@ internal class OptionsControl : UserControl
 			secondKeyComboBox.SelectedIndex = 0;
 			secondKeyComboBox.Text = noneText;
 		}
-		ModuleRegistry registry = global::ModuleRegistry.a;
+		ModuleRegistry registry = ModuleRegistry.a;
 		if (registry != null)
 		{
 			// Without the matching module the add-on picker is disabled and no add-on is selected.
@@ -283,8 +279,7 @@ internal class OptionsControl : UserControl
 		{
 			string list = value.Remove(0, 6);
 			string[] parts = list.Split(StringDecoder.a("ᒕᒉ").ToCharArray());
-			string[] array = parts;
-			foreach (string part in array)
+			foreach (string part in parts)
 			{
 				hidden.Add(part);
 			}
@@ -292,8 +287,7 @@ internal class OptionsControl : UserControl
 		foreach (KeyValuePair<string, string> entry in inputMethodNames)
 		{
 			bool visible = true;
-			string key = entry.Key;
-			if (hidden.Contains(key))
+			if (hidden.Contains(entry.Key))
 			{
 				visible = false;
 			}
@@ -453,18 +447,15 @@ internal class OptionsControl : UserControl
 		// other way breaks this pairing.
 		foreach (KeyValuePair<string, string> entry in inputMethodNames)
 		{
-			bool isChecked = inputMethodCheckedListBox.GetItemChecked(index);
-			if (!isChecked)
+			if (!inputMethodCheckedListBox.GetItemChecked(index))
 			{
-				string key = entry.Key;
-				hidden.Add(key);
+				hidden.Add(entry.Key);
 			}
 			index++;
 		}
 		// The settings keep the keys of the unchecked methods, not the checked ones. An empty list
 		// means every method is offered.
-		string serialized = ListSerializer.Serialize(hidden);
-		settings.Add(StringDecoder.a("ᒶᓘᓍᓞᓕᓎᓜᒼᓞᓙᓙᓛᓎᓜᓜᓎᓍᒯᓛᓘᓖᒾᒲ"), serialized);
+		settings.Add(StringDecoder.a("ᒶᓘᓍᓞᓕᓎᓜᒼᓞᓙᓙᓛᓎᓜᓜᓎᓍᒯᓛᓘᓖᒾᒲ"), ListSerializer.Serialize(hidden));
 		applyButton.Enabled = true;
 	}
 
@@ -653,13 +644,11 @@ internal class OptionsControl : UserControl
 		oneKeyComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
 		oneKeyComboBox.Font = null;
 		oneKeyComboBox.FormattingEnabled = true;
-		ComboBox.ObjectCollection oneKeyItems = oneKeyComboBox.Items;
-		object[] oneKeyValues = new object[2]
+		oneKeyComboBox.Items.AddRange(new object[2]
 		{
 			resources.GetString(StringDecoder.a("ᓞᓈᓜᓑᓘᓛᓝᓌᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡᒗᒲᓝᓎᓖᓜ")),
 			resources.GetString(StringDecoder.a("ᓞᓈᓜᓑᓘᓛᓝᓌᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡᒗᒲᓝᓎᓖᓜᒚ"))
-		};
-		oneKeyItems.AddRange(oneKeyValues);
+		});
 		oneKeyComboBox.Name = StringDecoder.a("ᓞᓈᓜᓑᓘᓛᓝᓌᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡ");
 		oneKeyComboBox.SelectedIndexChanged += OnOneKeyChanged;
 		inputMethodCheckedListBox.AccessibleDescription = null;
@@ -727,15 +716,13 @@ internal class OptionsControl : UserControl
 		wildcardComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
 		wildcardComboBox.Font = null;
 		wildcardComboBox.FormattingEnabled = true;
-		ComboBox.ObjectCollection wildcardItems = wildcardComboBox.Items;
-		object[] wildcardValues = new object[4]
+		wildcardComboBox.Items.AddRange(new object[4]
 		{
 			resources.GetString(StringDecoder.a("ᓞᓈᓛᓎᓟᓎᓛᓜᓎᒵᓘᓘᓔᓞᓙᒬᓘᓖᓋᓘᒫᓘᓡᒗᒲᓝᓎᓖᓜ")),
 			resources.GetString(StringDecoder.a("ᓞᓈᓛᓎᓟᓎᓛᓜᓎᒵᓘᓘᓔᓞᓙᒬᓘᓖᓋᓘᒫᓘᓡᒗᒲᓝᓎᓖᓜᒚ")),
 			resources.GetString(StringDecoder.a("ᓞᓈᓛᓎᓟᓎᓛᓜᓎᒵᓘᓘᓔᓞᓙᒬᓘᓖᓋᓘᒫᓘᓡᒗᒲᓝᓎᓖᓜᒛ")),
 			resources.GetString(StringDecoder.a("ᓞᓈᓛᓎᓟᓎᓛᓜᓎᒵᓘᓘᓔᓞᓙᒬᓘᓖᓋᓘᒫᓘᓡᒗᒲᓝᓎᓖᓜᒜ"))
-		};
-		wildcardItems.AddRange(wildcardValues);
+		});
 		wildcardComboBox.Name = StringDecoder.a("ᓞᓈᓛᓎᓟᓎᓛᓜᓎᒵᓘᓘᓔᓞᓙᒬᓘᓖᓋᓘᒫᓘᓡ");
 		wildcardComboBox.SelectedIndexChanged += OnWildcardChanged;
 		keyGroupBox.AccessibleDescription = null;
