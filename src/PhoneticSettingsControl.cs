@@ -24,14 +24,14 @@ class PhoneticSettingsControl :UserControl
 	private Label label4;
 	private Label label5;
 	private Label label6;
-	private Label 保存ファイル名Label;
-	private ComboBox 保存ファイル名;
+	private Label selectionKeysLabel;
+	private ComboBox selectionKeysComboBox;
 	private Label label7;
 	private NumericUpDown 読み速度;
 	private Label label8;
 	private Label label9;
-	private ComboBox 日時一般;
-	private ComboBox ファイル名;
+	private ComboBox smartPhoneticLayoutComboBox;
+	private ComboBox phoneticLayoutComboBox;
 	private Label nengoLabel1;
 	private Label nengoLabel2;
 	/// <summary>
@@ -63,28 +63,28 @@ class PhoneticSettingsControl :UserControl
 			str = StringDecoder.a("ᒚᒛᒜᒝᒞᒟᒠᒡ");
 		}
 		bool flag = false;
-		for (int i = 0; i < 保存ファイル名.Items.Count; i++) {
-			if (保存ファイル名.Items[i].ToString() == str) {
-				保存ファイル名.SelectedIndex = i;
-				保存ファイル名.Text = str;
+		for (int i = 0; i < selectionKeysComboBox.Items.Count; i++) {
+			if (selectionKeysComboBox.Items[i].ToString() == str) {
+				selectionKeysComboBox.SelectedIndex = i;
+				selectionKeysComboBox.Text = str;
 				flag = true;
 				break;
 			}
 		}
 		if (flag==false) {
-			保存ファイル名.SelectedIndex = 0;
-			保存ファイル名.Text = StringDecoder.a("ᒚᒛᒜᒝᒞᒟᒠᒡ");
+			selectionKeysComboBox.SelectedIndex = 0;
+			selectionKeysComboBox.Text = StringDecoder.a("ᒚᒛᒜᒝᒞᒟᒠᒡ");
 		}
 		smartPhoneticDictionary.TryGetValue(StringDecoder.a("ᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝ"), out str);
 		if (str == null) {
 			str = "";
 		}
 		if (str.Equals(StringDecoder.a("ᒮᒽᓎᓗ"))) {
-			日時一般.SelectedIndex = 1;
-			日時一般.Text = 日時一般.Items[1].ToString();
+			smartPhoneticLayoutComboBox.SelectedIndex = 1;
+			smartPhoneticLayoutComboBox.Text = smartPhoneticLayoutComboBox.Items[1].ToString();
 		} else if (str.Equals(StringDecoder.a("ᒱᓊᓗᓢᓞᒉᒹᓒᓗᓢᓒᓗ"))) {
-			日時一般.SelectedIndex = 2;
-			日時一般.Text = 日時一般.Items[2].ToString();
+			smartPhoneticLayoutComboBox.SelectedIndex = 2;
+			smartPhoneticLayoutComboBox.Text = smartPhoneticLayoutComboBox.Items[2].ToString();
 		} else if (str.Equals(StringDecoder.a("ᓋᓙᓖᓏᓍᓝᓗᓕᓟᓔᓑᓐᓟᓌᓐᓢᓌᓓᓚᓠᓜᓎᓡᓞᓊᓘᓛᓠᓒᓚᓣᓙᓖᓗᓝᓕᓑᓏᓓᓔᓍ")) || str.Equals(StringDecoder.a("ᒮᒽᓎᓗᒛᒟ"))) {
 			string nengoName = StringDecoder.a("ᒸᓝᓑᓎᓛ");
 			if (nowLanguage.Equals(StringDecoder.a("ᓣᓑᒖᒽᓀ"))) {
@@ -92,9 +92,9 @@ class PhoneticSettingsControl :UserControl
 			} else if (nowLanguage.Equals(StringDecoder.a("ᓣᓑᒖᒬᒷ"))) {
 				nengoName = StringDecoder.a("旟挿");
 			}
-			日時一般.Items.Add(nengoName);
-			日時一般.SelectedIndex = 3;
-			日時一般.Text = nengoName;
+			smartPhoneticLayoutComboBox.Items.Add(nengoName);
+			smartPhoneticLayoutComboBox.SelectedIndex = 3;
+			smartPhoneticLayoutComboBox.Text = nengoName;
 		} else if (str.Equals(StringDecoder.a("ᓋᓙᓖᓏᓍᓝᓗᓕᓐᓔᓑᓓᓟᓌᓓᓟᓌᓛᓣᓊᓜᓎᓡᓞᓢᓑᓐᓎᓒᓊᓠᓘᓖᓗᓔᓕᓕᓍᓏᓓᓜ")) || str.Equals(StringDecoder.a("ᒱᓜᓞ"))) {
 			string nengoName = StringDecoder.a("ᒸᓝᓑᓎᓛ");
 			if (nowLanguage.Equals(StringDecoder.a("ᓣᓑᒖᒽᓀ"))) {
@@ -102,26 +102,26 @@ class PhoneticSettingsControl :UserControl
 			} else if (nowLanguage.Equals(StringDecoder.a("ᓣᓑᒖᒬᒷ"))) {
 				nengoName = StringDecoder.a("旟挿");
 			}
-			日時一般.Items.Add(nengoName);
-			日時一般.SelectedIndex = 3;
-			日時一般.Text = nengoName;
+			smartPhoneticLayoutComboBox.Items.Add(nengoName);
+			smartPhoneticLayoutComboBox.SelectedIndex = 3;
+			smartPhoneticLayoutComboBox.Text = nengoName;
 		} else if (str.Equals(StringDecoder.a("ᒼᓝᓊᓗᓍᓊᓛᓍ"))) {
-			日時一般.SelectedIndex = 0;
-			日時一般.Text = 日時一般.Items[0].ToString();
+			smartPhoneticLayoutComboBox.SelectedIndex = 0;
+			smartPhoneticLayoutComboBox.Text = smartPhoneticLayoutComboBox.Items[0].ToString();
 		} else {
-			日時一般.SelectedIndex = 0;
-			日時一般.Text = 日時一般.Items[0].ToString();
+			smartPhoneticLayoutComboBox.SelectedIndex = 0;
+			smartPhoneticLayoutComboBox.Text = smartPhoneticLayoutComboBox.Items[0].ToString();
 		}
 		setting.TryGetValue(StringDecoder.a("ᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝ"), out str);
 		if (str == null) {
 			str = "";
 		}
 		if (str.Equals(StringDecoder.a("ᒮᒽᓎᓗ"))) {
-			ファイル名.SelectedIndex = 1;
-			ファイル名.Text = ファイル名.Items[1].ToString();
+			phoneticLayoutComboBox.SelectedIndex = 1;
+			phoneticLayoutComboBox.Text = phoneticLayoutComboBox.Items[1].ToString();
 		} else if (str.Equals(StringDecoder.a("ᒱᓊᓗᓢᓞᒉᒹᓒᓗᓢᓒᓗ"))) {
-			ファイル名.SelectedIndex = 2;
-			ファイル名.Text = ファイル名.Items[2].ToString();
+			phoneticLayoutComboBox.SelectedIndex = 2;
+			phoneticLayoutComboBox.Text = phoneticLayoutComboBox.Items[2].ToString();
 		} else if (str.Equals(StringDecoder.a("ᓋᓙᓖᓏᓍᓝᓗᓕᓟᓔᓑᓐᓟᓌᓐᓢᓌᓓᓚᓠᓜᓎᓡᓞᓊᓘᓛᓠᓒᓚᓣᓙᓖᓗᓝᓕᓑᓏᓓᓔᓍ")) || str.Equals(StringDecoder.a("ᒮᒽᓎᓗᒛᒟ"))) {
 			string nengoName = StringDecoder.a("ᒸᓝᓑᓎᓛ");
 			if (nowLanguage.Equals(StringDecoder.a("ᓣᓑᒖᒽᓀ"))) {
@@ -129,9 +129,9 @@ class PhoneticSettingsControl :UserControl
 			} else if (nowLanguage.Equals(StringDecoder.a("ᓣᓑᒖᒬᒷ"))) {
 				nengoName = StringDecoder.a("旟挿");
 			}
-			ファイル名.Items.Add(nengoName);
-			ファイル名.SelectedIndex = 3;
-			ファイル名.Text = nengoName;
+			phoneticLayoutComboBox.Items.Add(nengoName);
+			phoneticLayoutComboBox.SelectedIndex = 3;
+			phoneticLayoutComboBox.Text = nengoName;
 		} else if (str.Equals(StringDecoder.a("ᓋᓙᓖᓏᓍᓝᓗᓕᓐᓔᓑᓓᓟᓌᓓᓟᓌᓛᓣᓊᓜᓎᓡᓞᓢᓑᓐᓎᓒᓊᓠᓘᓖᓗᓔᓕᓕᓍᓏᓓᓜ")) || str.Equals(StringDecoder.a("ᒱᓜᓞ"))) {
 			string nengoName = StringDecoder.a("ᒸᓝᓑᓎᓛ");
 			if (nowLanguage.Equals(StringDecoder.a("ᓣᓑᒖᒽᓀ"))) {
@@ -139,15 +139,15 @@ class PhoneticSettingsControl :UserControl
 			} else if (nowLanguage.Equals(StringDecoder.a("ᓣᓑᒖᒬᒷ"))) {
 				nengoName = StringDecoder.a("旟挿");
 			}
-			ファイル名.Items.Add(nengoName);
-			ファイル名.SelectedIndex = 3;
-			ファイル名.Text = nengoName;
+			phoneticLayoutComboBox.Items.Add(nengoName);
+			phoneticLayoutComboBox.SelectedIndex = 3;
+			phoneticLayoutComboBox.Text = nengoName;
 		} else if (str.Equals(StringDecoder.a("ᒼᓝᓊᓗᓍᓊᓛᓍ"))) {
-			ファイル名.SelectedIndex = 0;
-			ファイル名.Text = ファイル名.Items[0].ToString();
+			phoneticLayoutComboBox.SelectedIndex = 0;
+			phoneticLayoutComboBox.Text = phoneticLayoutComboBox.Items[0].ToString();
 		} else {
-			ファイル名.SelectedIndex = 0;
-			ファイル名.Text = ファイル名.Items[0].ToString();
+			phoneticLayoutComboBox.SelectedIndex = 0;
+			phoneticLayoutComboBox.Text = phoneticLayoutComboBox.Items[0].ToString();
 		}
 		smartPhoneticDictionary.TryGetValue(StringDecoder.a("ᒼᓑᓘᓠᒬᓊᓗᓍᓒᓍᓊᓝᓎᒵᓒᓜᓝᓀᓒᓝᓑᒼᓙᓊᓌᓎ"), out str);
 		if (str != null && str == StringDecoder.a("ᓝᓛᓞᓎ")) {
@@ -185,7 +185,7 @@ class PhoneticSettingsControl :UserControl
 	/// </summary>
 	/// <param name="sender">The source of the event.</param>
 	/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
-	void CheckBox1CheckedChanged(object sender, EventArgs e)
+	void 使用数CheckedChanged(object sender, EventArgs e)
 	{
 		try {
 			smartPhoneticDictionary.Remove(StringDecoder.a("ᒾᓜᓎᒬᓑᓊᓛᓊᓌᓝᓎᓛᓜᒼᓞᓙᓙᓘᓛᓝᓎᓍᒫᓢᒮᓗᓌᓘᓍᓒᓗᓐ"));
@@ -251,48 +251,48 @@ class PhoneticSettingsControl :UserControl
 	}
 	void DoUpdate()
 	{
-		string timeString = 保存ファイル名.Text;
-		if (NoDuplicateChars( timeString)==false) {
-			timeString = StringDecoder.a("ᒚᒛᒜᒝᒞᒟᒠᒡ");
-		} else if (timeString.Length < 8) {
-			timeString = StringDecoder.a("ᒚᒛᒜᒝᒞᒟᒠᒡ");
-		} else if (timeString.Length > 8) {
-			timeString = timeString.Remove(8, timeString.Length - 8);
+		string selectionKeys = selectionKeysComboBox.Text;
+		if (NoDuplicateChars( selectionKeys)==false) {
+			selectionKeys = StringDecoder.a("ᒚᒛᒜᒝᒞᒟᒠᒡ");
+		} else if (selectionKeys.Length < 8) {
+			selectionKeys = StringDecoder.a("ᒚᒛᒜᒝᒞᒟᒠᒡ");
+		} else if (selectionKeys.Length > 8) {
+			selectionKeys = selectionKeys.Remove(8, selectionKeys.Length - 8);
 		}
-		保存ファイル名.Text=timeString;
+		selectionKeysComboBox.Text=selectionKeys;
 		try {
 			smartPhoneticDictionary.Remove(StringDecoder.a("ᒬᓊᓗᓍᓒᓍᓊᓝᓎᒼᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᓜ"));
 		} catch {
 		}
-		smartPhoneticDictionary.Add(StringDecoder.a("ᒬᓊᓗᓍᓒᓍᓊᓝᓎᒼᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᓜ"), timeString);
+		smartPhoneticDictionary.Add(StringDecoder.a("ᒬᓊᓗᓍᓒᓍᓊᓝᓎᒼᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᓜ"), selectionKeys);
 		okButton.Enabled = true;
 	}
-	void 保存ファイル名SelectedIndexChanged(object sender, EventArgs e)
+	void SelectionKeysComboBoxSelectedIndexChanged(object sender, EventArgs e)
 	{
 		this.DoUpdate();
 	}
-	void 保存ファイル名KeyPress(object sender, KeyPressEventArgs e)
+	void SelectionKeysComboBoxKeyPress(object sender, KeyPressEventArgs e)
 	{
 		if (e.KeyChar == '\r') {
 			this.DoUpdate();
 		}
 	}
-	void 保存ファイル名LabelMouseClick(object sender, MouseEventArgs e)
+	void SelectionKeysLabelMouseClick(object sender, MouseEventArgs e)
 	{
 		if (e.Button == MouseButtons.Right) {
-			保存ファイル名.Items.Clear();
-			保存ファイル名.Items.AddRange(new object[] {
+			selectionKeysComboBox.Items.Clear();
+			selectionKeysComboBox.Items.AddRange(new object[] {
 			                                      StringDecoder.a("ᒚᒛᒜᒝᒞᒟᒠᒡ"),
 			                                      StringDecoder.a("ᓊᓜᓍᓏᓐᓑᓓᓔ"),
 			                                      StringDecoder.a("ᓊᓜᓍᓏᓣᓡᓌᓟ"),
 			                                      StringDecoder.a("ᓊᓘᓎᓞᓒᓍᓑᓝ"),
 			                                      StringDecoder.a("ᓊᓘᓎᓞᒤᓚᓓᓔ")
 			                                  });
-			保存ファイル名.SelectedIndex = 0;
-			保存ファイル名.Text = 保存ファイル名.Items[0].ToString();
+			selectionKeysComboBox.SelectedIndex = 0;
+			selectionKeysComboBox.Text = selectionKeysComboBox.Items[0].ToString();
 		}
 	}
-	void TrackBar1ValueChanged(object sender, EventArgs e)
+	void 読み速度ValueChanged(object sender, EventArgs e)
 	{
 		string seconds = 読み速度.Value.ToString();
 		try {
@@ -305,16 +305,16 @@ class PhoneticSettingsControl :UserControl
 		}
 		okButton.Enabled = true;
 	}
-	void ComboBox1SelectedIndexChanged(object sender, EventArgs e)
+	void SmartPhoneticLayoutComboBoxSelectedIndexChanged(object sender, EventArgs e)
 	{
 		if (isLoading) {
 			return;
 		}
-		if (sender != 日時一般) {
+		if (sender != smartPhoneticLayoutComboBox) {
 			return;
 		}
 		string settingValue="";
-		switch (日時一般.SelectedIndex) {
+		switch (smartPhoneticLayoutComboBox.SelectedIndex) {
 			case 0:
 				settingValue = StringDecoder.a("ᒼᓝᓊᓗᓊᓛᓍ");
 				break;
@@ -325,7 +325,7 @@ class PhoneticSettingsControl :UserControl
 				settingValue = StringDecoder.a("ᒱᓊᓗᓢᓞᒉᒹᓒᓗᓢᓒᓗ");
 				break;
 			case 3:
-				if (日時一般.Items.Count < 5) {
+				if (smartPhoneticLayoutComboBox.Items.Count < 5) {
 					return;
 				}
 				settingValue = StringDecoder.a("ᒮᒽᓎᓗᒛᒟ");
@@ -343,16 +343,16 @@ class PhoneticSettingsControl :UserControl
 		} catch {}
 		okButton.Enabled = true;
 	}
-	void RadioButton2CheckedChanged(object sender, EventArgs e)
+	void PhoneticLayoutComboBoxSelectedIndexChanged(object sender, EventArgs e)
 	{
 		if (isLoading) {
 			return;
 		}
-		if (sender != ファイル名) {
+		if (sender != phoneticLayoutComboBox) {
 			return;
 		}
 		string settingValue="";
-		switch (ファイル名.SelectedIndex) {
+		switch (phoneticLayoutComboBox.SelectedIndex) {
 			case 0:
 				settingValue = StringDecoder.a("ᒼᓝᓊᓗᓊᓛᓍ");
 				break;
@@ -363,7 +363,7 @@ class PhoneticSettingsControl :UserControl
 				settingValue = StringDecoder.a("ᒱᓊᓗᓢᓞᒉᒹᓒᓗᓢᓒᓗ");
 				break;
 			case 3:
-				if (ファイル名.Items.Count < 5) {
+				if (phoneticLayoutComboBox.Items.Count < 5) {
 					return;
 				}
 				settingValue = StringDecoder.a("ᒮᒽᓎᓗᒛᒟ");
@@ -395,27 +395,27 @@ class PhoneticSettingsControl :UserControl
 		} else {
 			nengoList.AddRange(new string[] {StringDecoder.a("ᒼᓝᓊᓗᓍᓊᓛᓍ"), StringDecoder.a("ᒮᓝᓎᓗ"), StringDecoder.a("ᒱᓊᓗᓢᓞᒉᒹᓒᓗᓢᓒᓗ"), StringDecoder.a("ᒮᓝᓎᓗᒉᒛᒟ"), StringDecoder.a("ᒱᓜᓞ")});
 		}
-		日時一般.Items.Clear();
-		日時一般.Items.AddRange(nengoList.ToArray());
-		日時一般.SelectedIndex = 0;
-		日時一般.Text = 日時一般.Items[0].ToString();
-		ファイル名.Items.Clear();
-		ファイル名.Items.AddRange(nengoList.ToArray());
-		ファイル名.SelectedIndex = 0;
-		ファイル名.Text = ファイル名.Items[0].ToString();
+		smartPhoneticLayoutComboBox.Items.Clear();
+		smartPhoneticLayoutComboBox.Items.AddRange(nengoList.ToArray());
+		smartPhoneticLayoutComboBox.SelectedIndex = 0;
+		smartPhoneticLayoutComboBox.Text = smartPhoneticLayoutComboBox.Items[0].ToString();
+		phoneticLayoutComboBox.Items.Clear();
+		phoneticLayoutComboBox.Items.AddRange(nengoList.ToArray());
+		phoneticLayoutComboBox.SelectedIndex = 0;
+		phoneticLayoutComboBox.Text = phoneticLayoutComboBox.Items[0].ToString();
 	}
 	void InitializeComponent()
 	{
 		ComponentResourceManager resources = new ComponentResourceManager(typeof(PhoneticSettingsControl));
 		this.groupBox1 = new GroupBox();
 		this.nengoLabel1 = new Label();
-		this.日時一般 = new ComboBox();
+		this.smartPhoneticLayoutComboBox = new ComboBox();
 		this.label9 = new Label();
 		this.label8 = new Label();
 		this.label7 = new Label();
 		this.読み速度 = new NumericUpDown();
-		this.保存ファイル名 = new ComboBox();
-		this.保存ファイル名Label = new Label();
+		this.selectionKeysComboBox = new ComboBox();
+		this.selectionKeysLabel = new Label();
 		this.label4 = new Label();
 		this.label5 = new Label();
 		this.停止写真記録 = new CheckBox();
@@ -425,7 +425,7 @@ class PhoneticSettingsControl :UserControl
 		this.label1 = new Label();
 		this.groupBox2 = new GroupBox();
 		this.nengoLabel2 = new Label();
-		this.ファイル名 = new ComboBox();
+		this.phoneticLayoutComboBox = new ComboBox();
 		this.label6 = new Label();
 		this.label3 = new Label();
 		this.効果音 = new CheckBox();
@@ -441,13 +441,13 @@ class PhoneticSettingsControl :UserControl
 		resources.ApplyResources(this.groupBox1, StringDecoder.a("ᓞᓈᓜᓖᓊᓛᓝᒹᓑᓘᓗᓎᓝᓒᓌᒰᓛᓘᓞᓙ"));
 		this.groupBox1.BackgroundImage = null;
 		this.groupBox1.Controls.Add(this.nengoLabel1);
-		this.groupBox1.Controls.Add(this.日時一般);
+		this.groupBox1.Controls.Add(this.smartPhoneticLayoutComboBox);
 		this.groupBox1.Controls.Add(this.label9);
 		this.groupBox1.Controls.Add(this.label8);
 		this.groupBox1.Controls.Add(this.label7);
 		this.groupBox1.Controls.Add(this.読み速度);
-		this.groupBox1.Controls.Add(this.保存ファイル名);
-		this.groupBox1.Controls.Add(this.保存ファイル名Label);
+		this.groupBox1.Controls.Add(this.selectionKeysComboBox);
+		this.groupBox1.Controls.Add(this.selectionKeysLabel);
 		this.groupBox1.Controls.Add(this.label4);
 		this.groupBox1.Controls.Add(this.label5);
 		this.groupBox1.Controls.Add(this.停止写真記録);
@@ -467,22 +467,22 @@ class PhoneticSettingsControl :UserControl
 		this.nengoLabel1.Name = StringDecoder.a("ᓞᓈᓒᓗᓟᓒᓜᓒᓋᓕᓎᒼᓖᓊᓛᓝᒵᓊᓋᓎᓕ");
 		this.nengoLabel1.Click += new EventHandler(this.NengoLabelClick);
 		// 
-		// 日時一般
+		// smartPhoneticLayoutComboBox
 		// 
-		this.日時一般.AccessibleDescription = null;
-		this.日時一般.AccessibleName = null;
-		resources.ApplyResources(this.日時一般, StringDecoder.a("ᓞᓈᓜᓖᓊᓛᓝᒹᓑᓘᓗᓎᓝᓒᓌᓔᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡ"));
-		this.日時一般.BackgroundImage = null;
-		this.日時一般.DropDownStyle = ComboBoxStyle.DropDownList;
-		this.日時一般.Font = null;
-		this.日時一般.FormattingEnabled = true;
-		this.日時一般.Items.AddRange(new object[] {
+		this.smartPhoneticLayoutComboBox.AccessibleDescription = null;
+		this.smartPhoneticLayoutComboBox.AccessibleName = null;
+		resources.ApplyResources(this.smartPhoneticLayoutComboBox, StringDecoder.a("ᓞᓈᓜᓖᓊᓛᓝᒹᓑᓘᓗᓎᓝᓒᓌᓔᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡ"));
+		this.smartPhoneticLayoutComboBox.BackgroundImage = null;
+		this.smartPhoneticLayoutComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+		this.smartPhoneticLayoutComboBox.Font = null;
+		this.smartPhoneticLayoutComboBox.FormattingEnabled = true;
+		this.smartPhoneticLayoutComboBox.Items.AddRange(new object[] {
 		                                 resources.GetString(StringDecoder.a("ᓞᓈᓜᓖᓊᓛᓝᒹᓑᓘᓗᓎᓝᓒᓌᓔᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡᒗᒲᓝᓎᓖᓜ")),
 		                                 resources.GetString(StringDecoder.a("ᓞᓈᓜᓖᓊᓛᓝᒹᓑᓘᓗᓎᓝᓒᓌᓔᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡᒗᒲᓝᓎᓖᓜᒚ")),
 		                                 resources.GetString(StringDecoder.a("ᓞᓈᓜᓖᓊᓛᓝᒹᓑᓘᓗᓎᓝᓒᓌᓔᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡᒗᒲᓝᓎᓖᓜᒛ"))
 		                             });
-		this.日時一般.Name = StringDecoder.a("ᓞᓈᓜᓖᓊᓛᓝᒹᓑᓘᓗᓎᓝᓒᓌᓔᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡ");
-		this.日時一般.SelectedIndexChanged += new EventHandler(this.ComboBox1SelectedIndexChanged);
+		this.smartPhoneticLayoutComboBox.Name = StringDecoder.a("ᓞᓈᓜᓖᓊᓛᓝᒹᓑᓘᓗᓎᓝᓒᓌᓔᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡ");
+		this.smartPhoneticLayoutComboBox.SelectedIndexChanged += new EventHandler(this.SmartPhoneticLayoutComboBoxSelectedIndexChanged);
 		// 
 		// label9
 		// 
@@ -518,39 +518,39 @@ class PhoneticSettingsControl :UserControl
 		this.読み速度.Minimum = new decimal(new int[] {10, 0, 0, 0});
 		this.読み速度.Name = StringDecoder.a("ᓞᓈᓋᓞᓏᓏᓎᓛᒼᓒᓣᓎᒷᓞᓖᓎᓛᓒᓌᒾᓙᒭᓘᓠᓗ");
 		this.読み速度.Value = new decimal(new int[] {10, 0, 0, 0});
-		this.読み速度.ValueChanged += new EventHandler(this.TrackBar1ValueChanged);
+		this.読み速度.ValueChanged += new EventHandler(this.読み速度ValueChanged);
 		// 
-		// 保存ファイル名
+		// selectionKeysComboBox
 		// 
-		this.保存ファイル名.AccessibleDescription = null;
-		this.保存ファイル名.AccessibleName = null;
-		resources.ApplyResources(this.保存ファイル名, StringDecoder.a("ᓞᓈᓜᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᒬᓘᓖᓋᓘᒫᓘᓡ"));
-		this.保存ファイル名.AutoCompleteCustomSource.AddRange(new string[] {
+		this.selectionKeysComboBox.AccessibleDescription = null;
+		this.selectionKeysComboBox.AccessibleName = null;
+		resources.ApplyResources(this.selectionKeysComboBox, StringDecoder.a("ᓞᓈᓜᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᒬᓘᓖᓋᓘᒫᓘᓡ"));
+		this.selectionKeysComboBox.AutoCompleteCustomSource.AddRange(new string[] {
 		                                                    resources.GetString(StringDecoder.a("ᓞᓈᓜᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᒬᓘᓖᓋᓘᒫᓘᓡᒗᒪᓞᓝᓘᒬᓘᓖᓙᓕᓎᓝᓎᒬᓞᓜᓝᓘᓖᒼᓘᓞᓛᓌᓎ")),
 		                                                    resources.GetString(StringDecoder.a("ᓞᓈᓜᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᒬᓘᓖᓋᓘᒫᓘᓡᒗᒪᓞᓝᓘᒬᓘᓖᓙᓕᓎᓝᓎᒬᓞᓜᓝᓘᓖᒼᓘᓞᓛᓌᓎᒚ")),
 		                                                    resources.GetString(StringDecoder.a("ᓞᓈᓜᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᒬᓘᓖᓋᓘᒫᓘᓡᒗᒪᓞᓝᓘᒬᓘᓖᓙᓕᓎᓝᓎᒬᓞᓜᓝᓘᓖᒼᓘᓞᓛᓌᓎᒛ"))
 		                                                });
-		this.保存ファイル名.BackgroundImage = null;
-		this.保存ファイル名.DropDownStyle = ComboBoxStyle.DropDownList;
-		this.保存ファイル名.Font = null;
-		this.保存ファイル名.FormattingEnabled = true;
-		this.保存ファイル名.Items.AddRange(new object[] {
+		this.selectionKeysComboBox.BackgroundImage = null;
+		this.selectionKeysComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+		this.selectionKeysComboBox.Font = null;
+		this.selectionKeysComboBox.FormattingEnabled = true;
+		this.selectionKeysComboBox.Items.AddRange(new object[] {
 		                                    resources.GetString(StringDecoder.a("ᓞᓈᓜᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᒬᓘᓖᓋᓘᒫᓘᓡᒗᒲᓝᓎᓖᓜ")),
 		                                    resources.GetString(StringDecoder.a("ᓞᓈᓜᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᒬᓘᓖᓋᓘᒫᓘᓡᒗᒲᓝᓎᓖᓜᒚ")),
 		                                    resources.GetString(StringDecoder.a("ᓞᓈᓜᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᒬᓘᓖᓋᓘᒫᓘᓡᒗᒲᓝᓎᓖᓜᒛ"))
 		                                });
-		this.保存ファイル名.Name = StringDecoder.a("ᓞᓈᓜᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᒬᓘᓖᓋᓘᒫᓘᓡ");
-		this.保存ファイル名.SelectedIndexChanged += new EventHandler(this.保存ファイル名SelectedIndexChanged);
-		this.保存ファイル名.KeyPress += new KeyPressEventHandler(this.保存ファイル名KeyPress);
+		this.selectionKeysComboBox.Name = StringDecoder.a("ᓞᓈᓜᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᒬᓘᓖᓋᓘᒫᓘᓡ");
+		this.selectionKeysComboBox.SelectedIndexChanged += new EventHandler(this.SelectionKeysComboBoxSelectedIndexChanged);
+		this.selectionKeysComboBox.KeyPress += new KeyPressEventHandler(this.SelectionKeysComboBoxKeyPress);
 		// 
-		// 保存ファイル名Label
+		// selectionKeysLabel
 		// 
-		this.保存ファイル名Label.AccessibleDescription = null;
-		this.保存ファイル名Label.AccessibleName = null;
-		resources.ApplyResources(this.保存ファイル名Label, StringDecoder.a("ᓞᓈᓜᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᒵᓊᓋᓎᓕ"));
-		this.保存ファイル名Label.Font = null;
-		this.保存ファイル名Label.Name = StringDecoder.a("ᓞᓈᓜᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᒵᓊᓋᓎᓕ");
-		this.保存ファイル名Label.MouseClick += new MouseEventHandler(this.保存ファイル名LabelMouseClick);
+		this.selectionKeysLabel.AccessibleDescription = null;
+		this.selectionKeysLabel.AccessibleName = null;
+		resources.ApplyResources(this.selectionKeysLabel, StringDecoder.a("ᓞᓈᓜᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᒵᓊᓋᓎᓕ"));
+		this.selectionKeysLabel.Font = null;
+		this.selectionKeysLabel.Name = StringDecoder.a("ᓞᓈᓜᓎᓕᓎᓌᓝᓒᓘᓗᒴᓎᓢᒵᓊᓋᓎᓕ");
+		this.selectionKeysLabel.MouseClick += new MouseEventHandler(this.SelectionKeysLabelMouseClick);
 		// 
 		// label4
 		// 
@@ -607,7 +607,7 @@ class PhoneticSettingsControl :UserControl
 		this.使用数.Font = null;
 		this.使用数.Name = StringDecoder.a("ᓞᓈᓜᓖᓊᓛᓝᒹᓑᓘᓗᓎᓝᓒᓌᒷᓘᓗᒫᓒᓐᒞᒬᓑᓎᓌᓔᒫᓘᓡ");
 		this.使用数.UseVisualStyleBackColor = true;
-		this.使用数.CheckedChanged += new EventHandler(this.CheckBox1CheckedChanged);
+		this.使用数.CheckedChanged += new EventHandler(this.使用数CheckedChanged);
 		// 
 		// label1
 		// 
@@ -624,7 +624,7 @@ class PhoneticSettingsControl :UserControl
 		resources.ApplyResources(this.groupBox2, StringDecoder.a("ᓞᓈᓝᓛᓊᓍᓒᓝᓒᓘᓗᓊᓕᒹᓑᓘᓗᓎᓝᓒᓌᒰᓛᓘᓞᓙ"));
 		this.groupBox2.BackgroundImage = null;
 		this.groupBox2.Controls.Add(this.nengoLabel2);
-		this.groupBox2.Controls.Add(this.ファイル名);
+		this.groupBox2.Controls.Add(this.phoneticLayoutComboBox);
 		this.groupBox2.Controls.Add(this.label6);
 		this.groupBox2.Controls.Add(this.label3);
 		this.groupBox2.Controls.Add(this.効果音);
@@ -641,22 +641,22 @@ class PhoneticSettingsControl :UserControl
 		this.nengoLabel2.Name = StringDecoder.a("ᓞᓈᓒᓗᓟᓒᓜᓒᓋᓕᓎᒽᓛᓊᓍᓒᓝᓒᓘᓗᓊᓕᒵᓊᓋᓎᓕ");
 		this.nengoLabel2.Click += new EventHandler(this.NengoLabelClick);
 		// 
-		// ファイル名
+		// phoneticLayoutComboBox
 		// 
-		this.ファイル名.AccessibleDescription = null;
-		this.ファイル名.AccessibleName = null;
-		resources.ApplyResources(this.ファイル名, StringDecoder.a("ᓞᓈᓝᓛᓊᓍᓒᓝᓒᓘᓗᓊᓕᒹᓑᓘᓗᓎᓝᓒᓌᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡ"));
-		this.ファイル名.BackgroundImage = null;
-		this.ファイル名.DropDownStyle = ComboBoxStyle.DropDownList;
-		this.ファイル名.Font = null;
-		this.ファイル名.FormattingEnabled = true;
-		this.ファイル名.Items.AddRange(new object[] {
+		this.phoneticLayoutComboBox.AccessibleDescription = null;
+		this.phoneticLayoutComboBox.AccessibleName = null;
+		resources.ApplyResources(this.phoneticLayoutComboBox, StringDecoder.a("ᓞᓈᓝᓛᓊᓍᓒᓝᓒᓘᓗᓊᓕᒹᓑᓘᓗᓎᓝᓒᓌᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡ"));
+		this.phoneticLayoutComboBox.BackgroundImage = null;
+		this.phoneticLayoutComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+		this.phoneticLayoutComboBox.Font = null;
+		this.phoneticLayoutComboBox.FormattingEnabled = true;
+		this.phoneticLayoutComboBox.Items.AddRange(new object[] {
 		                                  resources.GetString(StringDecoder.a("ᓞᓈᓝᓛᓊᓍᓒᓝᓒᓘᓗᓊᓕᒹᓑᓘᓗᓎᓝᓒᓌᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡᒗᒲᓝᓎᓖᓜ")),
 		                                  resources.GetString(StringDecoder.a("ᓞᓈᓝᓛᓊᓍᓒᓝᓒᓘᓗᓊᓕᒹᓑᓘᓗᓎᓝᓒᓌᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡᒗᒲᓝᓎᓖᓜᒚ")),
 		                                  resources.GetString(StringDecoder.a("ᓞᓈᓝᓛᓊᓍᓒᓝᓒᓘᓗᓊᓕᒹᓑᓘᓗᓎᓝᓒᓌᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡᒗᒲᓝᓎᓖᓜᒛ"))
 		                              });
-		this.ファイル名.Name = StringDecoder.a("ᓞᓈᓝᓛᓊᓍᓒᓝᓒᓘᓗᓊᓕᒹᓑᓘᓗᓎᓝᓒᓌᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡ");
-		this.ファイル名.SelectedIndexChanged += new EventHandler(this.RadioButton2CheckedChanged);
+		this.phoneticLayoutComboBox.Name = StringDecoder.a("ᓞᓈᓝᓛᓊᓍᓒᓝᓒᓘᓗᓊᓕᒹᓑᓘᓗᓎᓝᓒᓌᒴᓎᓢᓋᓘᓊᓛᓍᒵᓊᓢᓘᓞᓝᒬᓘᓖᓋᓘᒫᓘᓡ");
+		this.phoneticLayoutComboBox.SelectedIndexChanged += new EventHandler(this.PhoneticLayoutComboBoxSelectedIndexChanged);
 		// 
 		// label6
 		// 

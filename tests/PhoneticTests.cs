@@ -20,11 +20,11 @@ public class PhoneticTests
 		Window.UseNewSettingsFolder();
 		using (Form window = Window.Open())
 		{
-			ComboBox keys = Control<ComboBox>(window, "保存ファイル名");
+			ComboBox keys = Control<ComboBox>(window, "selectionKeysComboBox");
 			Assert.Equal(3, keys.Items.Count);
-			Window.Raise(Control<Label>(window, "保存ファイル名Label"), "OnMouseClick", new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+			Window.Raise(Control<Label>(window, "selectionKeysLabel"), "OnMouseClick", new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
 			keys.SelectedIndex = 3;
-			ComboBox layout = Control<ComboBox>(window, "日時一般");
+			ComboBox layout = Control<ComboBox>(window, "smartPhoneticLayoutComboBox");
 			layout.SelectedIndex = 1;
 			Assert.Equal("ᒮᒽᓎᓗ", Window.Field<Dictionary<string, string>>(Window.Find<PhoneticSettingsControl>(window), "smartPhoneticDictionary")[LayoutKey]);
 			Window.Raise(Control<Label>(window, "nengoLabel1"), "OnClick", EventArgs.Empty);
@@ -45,7 +45,7 @@ public class PhoneticTests
 		Assert.Equal("ᒼᓝᓊᓗᓊᓛᓍ", Window.Saved("phonetic.xml")[LayoutKey]);
 		using (Form window = Window.Open())
 		{
-			Assert.Equal(3, Control<ComboBox>(window, "日時一般").SelectedIndex);
+			Assert.Equal(3, Control<ComboBox>(window, "smartPhoneticLayoutComboBox").SelectedIndex);
 			Assert.True(Control<CheckBox>(window, "使用数").Checked);
 			Assert.Equal(15, Control<NumericUpDown>(window, "読み速度").Value);
 		}
@@ -57,7 +57,7 @@ public class PhoneticTests
 		Window.UseNewSettingsFolder();
 		using (Form window = Window.Open())
 		{
-			Control<ComboBox>(window, "ファイル名").SelectedIndex = 2;
+			Control<ComboBox>(window, "phoneticLayoutComboBox").SelectedIndex = 2;
 			Control<CheckBox>(window, "効果音").Checked = true;
 			Window.Apply(window);
 		}
@@ -67,7 +67,7 @@ public class PhoneticTests
 		Assert.False(Window.Saved("smart_phonetic.xml").ContainsKey(CheckBoxKey));
 		using (Form window = Window.Open())
 		{
-			Assert.Equal(2, Control<ComboBox>(window, "ファイル名").SelectedIndex);
+			Assert.Equal(2, Control<ComboBox>(window, "phoneticLayoutComboBox").SelectedIndex);
 			Assert.True(Control<CheckBox>(window, "効果音").Checked);
 		}
 	}
@@ -80,8 +80,8 @@ public class PhoneticTests
 		ListSerializer.SavePreferenceModule(new Dictionary<string, string>(), Window.SavedPath("phonetic.xml"));
 		using (Form window = Window.Open())
 		{
-			Assert.Equal(0, Control<ComboBox>(window, "日時一般").SelectedIndex);
-			Assert.Equal(0, Control<ComboBox>(window, "ファイル名").SelectedIndex);
+			Assert.Equal(0, Control<ComboBox>(window, "smartPhoneticLayoutComboBox").SelectedIndex);
+			Assert.Equal(0, Control<ComboBox>(window, "phoneticLayoutComboBox").SelectedIndex);
 			Assert.Equal(20, Control<NumericUpDown>(window, "読み速度").Value);
 		}
 	}
@@ -94,7 +94,7 @@ public class PhoneticTests
 		ListSerializer.SavePreferenceModule(new Dictionary<string, string> { { LayoutKey, "ᒱᓜᓞ" } }, Window.SavedPath("phonetic.xml"));
 		using (Form window = Window.Open())
 		{
-			foreach (string name in new string[] { "日時一般", "ファイル名" })
+			foreach (string name in new string[] { "smartPhoneticLayoutComboBox", "phoneticLayoutComboBox" })
 			{
 				ComboBox layout = Control<ComboBox>(window, name);
 				Assert.Equal(4, layout.Items.Count);
