@@ -10,10 +10,10 @@ using System.Resources;
 class PhraseOptionsPanel : UserControl
 {
     // 設定値
-    Dictionary<string, string> resultsdic;
+    Dictionary<string, string> settings;
 
     // 適用するボタン
-    Button mbutton;
+    Button applyButton;
 
     private System.ComponentModel.IContainer components = null;
     private System.Windows.Forms.Label titleLabel;
@@ -28,8 +28,8 @@ class PhraseOptionsPanel : UserControl
     public PhraseOptionsPanel(Dictionary<string, string> dictionary, Button button)
     {
         InitializeComponent();
-        resultsdic = dictionary;
-        mbutton = button;
+        settings = dictionary;
+        applyButton = button;
 
         this.configView();
 
@@ -40,7 +40,7 @@ class PhraseOptionsPanel : UserControl
     {
         // サウンド効果
         String soundValue;
-        resultsdic.TryGetValue("sound", out soundValue);
+        settings.TryGetValue("sound", out soundValue);
         if (soundValue == "true")
         {
             this.soundRadioButton.Checked = true;
@@ -52,7 +52,7 @@ class PhraseOptionsPanel : UserControl
 
         // 賛美歌の使用有無
         String songValue;
-        resultsdic.TryGetValue("included_song", out songValue);
+        settings.TryGetValue("included_song", out songValue);
         if (songValue == "true")
         {
             this.songRadioButton.Checked = true;
@@ -64,7 +64,7 @@ class PhraseOptionsPanel : UserControl
 
         // 温水プールポジション
         String unstableValue;
-        resultsdic.TryGetValue("unstable_position_key", out unstableValue);
+        settings.TryGetValue("unstable_position_key", out unstableValue);
         if (unstableValue == "")
         {
             this.nullPositionCheckButton.Checked = true;
@@ -85,7 +85,7 @@ class PhraseOptionsPanel : UserControl
         // 値を削除する
         try
         {
-            resultsdic.Remove("sound");
+            settings.Remove("sound");
         }
         catch
         {
@@ -95,7 +95,7 @@ class PhraseOptionsPanel : UserControl
         if (this.soundRadioButton.Checked)
         {
             // 変更したものを記録する
-            resultsdic.Add("sound", "true");
+            settings.Add("sound", "true");
 
             // 賛美歌チェックボックスを止める
             if (this.songRadioButton.Checked)
@@ -106,11 +106,11 @@ class PhraseOptionsPanel : UserControl
         }
         else
         {
-            resultsdic.Add("sound", "false");
+            settings.Add("sound", "false");
         }
 
         // 適用するボタンを有効にする
-        mbutton.Enabled = true;
+        applyButton.Enabled = true;
     }
 
     /// <summary>
@@ -121,7 +121,7 @@ class PhraseOptionsPanel : UserControl
         // 値を削除する
         try
         {
-            resultsdic.Remove("included_song");
+            settings.Remove("included_song");
         }
         catch
         {
@@ -130,7 +130,7 @@ class PhraseOptionsPanel : UserControl
 
         if (this.songRadioButton.Checked)
         {
-            resultsdic.Add("included_song", "true");
+            settings.Add("included_song", "true");
             if (this.soundRadioButton.Checked)
             {
                 soundRadioButton.Checked = false;
@@ -139,10 +139,10 @@ class PhraseOptionsPanel : UserControl
         }
         else
         {
-            resultsdic.Add("included_song", "false");
+            settings.Add("included_song", "false");
         }
 
-        mbutton.Enabled = true;
+        applyButton.Enabled = true;
     }
 
     /// <summary>
@@ -153,7 +153,7 @@ class PhraseOptionsPanel : UserControl
         // 値を削除する
         try
         {
-            resultsdic.Remove("unstable_position_key");
+            settings.Remove("unstable_position_key");
         }
         catch
         {
@@ -162,14 +162,14 @@ class PhraseOptionsPanel : UserControl
 
         if (nullPositionCheckButton.Checked)
         {
-            resultsdic.Add("unstable_position_key","");
+            settings.Add("unstable_position_key","");
         }
         else
         {
-            resultsdic.Add("unstable_position_key", "false");
+            settings.Add("unstable_position_key", "false");
         }
 
-        mbutton.Enabled = true;
+        applyButton.Enabled = true;
     }
 
     protected override void Dispose(bool disposing)
