@@ -205,15 +205,15 @@ class PhraseDbPanel : UserControl
 
         if (registry != null)
         {
-            String a_file = registry.userFreeCannedMessagePath();
+            String cannedMessagePath = registry.userFreeCannedMessagePath();
 
-            Process filsEdd = new Process();
-            filsEdd.StartInfo.FileName = "notepad.exe";
+            Process editor = new Process();
+            editor.StartInfo.FileName = "notepad.exe";
 
             // 起動時オプションは構築したファイルフルパスを利用して構成する
-            filsEdd.StartInfo.Arguments = "\"" + a_file + "\"";
+            editor.StartInfo.Arguments = "\"" + cannedMessagePath + "\"";
 
-            filsEdd.Start();
+            editor.Start();
 
 
         }
