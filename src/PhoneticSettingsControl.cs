@@ -175,9 +175,6 @@ class PhoneticSettingsControl :UserControl
 		}
 		smartPhoneticDictionary.TryGetValue(StringDecoder.a("ᒬᓘᓖᓙᓘᓜᓒᓗᓐᒽᓎᓡᓝᒫᓞᓏᓏᓎᓛᒼᓒᓣᓎ"), out str);
 		読み速度.Value = Math.Min(Math.Max(Convert.ToDecimal(str), 読み速度.Minimum), 読み速度.Maximum);
-		if (読み速度.Value<10) {
-			読み速度.Value = 10;
-		}
 		isLoading = false;
 	}
 	/// <summary>
